@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace QuaraTia
+{
+	internal partial class Resource
+	{
+		private Dictionary<ResType, Dictionary<string, string>> resourceDic = new Dictionary<ResType, Dictionary<string, string>>();
+
+		internal Dictionary<ResType, Dictionary<string, string>> ResourcesDic
+		{
+			[CompilerGenerated]
+			get
+			{
+				return this.resourceDic;
+			}
+			[CompilerGenerated]
+			set
+			{
+				this.resourceDic = value;
+			}
+		}
+
+		internal Resource()
+		{
+			this.initResources();
+		}
+
+		/// <summary>
+		/// Linear scan over the keys that returns the first match or null. Callers that chain a
+		/// member call on the result throw on null.
+		/// </summary>
+		internal ResType GetResType(enumRes index)
+		{
+			ResType result;
+			foreach (ResType current in this.resourceDic.Keys)
+			{
+				if (current.Index == index)
+				{
+					result = current;
+					return result;
+				}
+			}
+			result = null;
+			return result;
+		}
+
+		/// <summary>
+		/// The key must match the enum member's name exactly, case included.
+		/// </summary>
+		internal ResType GetResType(string key)
+		{
+			ResType result;
+			foreach (ResType current in this.resourceDic.Keys)
+			{
+				if (current.Index.ToString() == key)
+				{
+					result = current;
+					return result;
+				}
+			}
+			result = null;
+			return result;
+		}
+
+		internal void LoadResource(string key, string value)
+		{
+			try
+			{
+				// An unknown key gives null here; the resulting exception is only logged.
+				this.GetResType(key).changeCount(value);
+			}
+			catch (Exception ex)
+			{
+				Existence.AddLog(ex.ToString());
+			}
+		}
+
+		internal string CreateOneResource(string value, enumRes index)
+		{
+			// This only resets Count. Rex is returned unchanged, and unknown types throw here with
+			// no catch.
+			this.GetResType(index).changeCount(value);
+			return this.GetResType(index).Rex;
+		}
+
+		internal List<string> CreateMoreResource(string[] values, enumRes index)
+		{
+			List<string> list = new List<string>();
+			string[] array = values;
+			for (int i = 0; i < array.Length; i++)
+			{
+				string intStr = array[i];
+				// Each value overwrites Count, so only the last value's count survives the loop.
+				this.GetResType(index).changeCount(intStr);
+				list.Add(this.GetResType(index).Rex);
+			}
+			list.Sort();
+			return list;
+		}
+
+		internal void ClearResources()
+		{
+			this.initResources();
+		}
+
+		private void initResources()
+		{
+			try
+			{
+				// Only the inner dictionaries are emptied, so the key set stays intact. If that
+				// fails, the whole map is cleared.
+				foreach (ResType key in this.resourceDic.Keys)
+				{
+					this.resourceDic[key].Clear();
+				}
+			}
+			catch (Exception)
+			{
+				this.resourceDic.Clear();
+			}
+			// Runs only after the inner dictionaries are empty.
+			this.changeResources();
+		}
+	}
+}
