@@ -42,8 +42,23 @@ namespace QuaraTia
 			return AppDisPlay.appResTypeDp;
 		}
 
+		/// <summary>
+		/// Fills the three tables from DisplayRun's emoticons, in its order: the token that a
+		/// template carries, the code that it becomes, and its number counted from 1.
+		/// </summary>
 		private AppDisPlay()
 		{
+			this.resDis = new Dictionary<enumDisPlay, string>();
+			this.faceDic = new Dictionary<string, string>();
+			this.faceDic2 = new Dictionary<string, int>();
+			string[] names = new string[] { "猴年吉祥", "亲嘴", "害羞", "发呆", "感冒", "大金牙", "色眯眯", "嘘", "折磨你", "招财" };
+			for (int i = 0; i < names.Length; i++)
+			{
+				enumDisPlay e = (enumDisPlay)i;
+				this.resDis.Add(e, "$" + names[i] + "^");
+				this.faceDic.Add(names[i], "[" + e.ToString() + "]");
+				this.faceDic2.Add(names[i], i + 1);
+			}
 		}
 
 		internal string GetIdForBq(string i)

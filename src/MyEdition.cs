@@ -18,9 +18,9 @@ namespace QuaraTia
 
 		private bool upXp;
 
-		private SendMode55 sendMode1;
+		private SendMode2 sendMode1;
 
-		private SendMode55 sendMode2;
+		private SendMode2 sendMode2;
 
 		private SendMode2 twoMode;
 
@@ -100,7 +100,7 @@ namespace QuaraTia
 			}
 		}
 
-		internal SendMode55 MySendMode1
+		internal SendMode2 MySendMode1
 		{
 			[CompilerGenerated]
 			get
@@ -114,7 +114,7 @@ namespace QuaraTia
 			}
 		}
 
-		internal SendMode55 MySendMode2
+		internal SendMode2 MySendMode2
 		{
 			[CompilerGenerated]
 			get
