@@ -27,10 +27,12 @@ namespace QuaraTia
 				using (Graphics graphics = Graphics.FromImage(bitmap))
 				{
 					Tools.roundTime();
-					Brush brush = new SolidBrush(Color.FromArgb(255, 0, 0));
-					// Text starts at the horizontal centre, using integer division, on the top
-					// edge.
-					graphics.DrawString(input, myfont, brush, (float)(bitmap.Width / 2), 0f);
+					using (Brush brush = new SolidBrush(Color.FromArgb(255, 0, 0)))
+					{
+						// Text starts at the horizontal centre, using integer division, on the top
+						// edge.
+						graphics.DrawString(input, myfont, brush, (float)(bitmap.Width / 2), 0f);
+					}
 					bitmap.Save(fsName, format);
 				}
 			}
@@ -52,15 +54,18 @@ namespace QuaraTia
 				string text = array[num];
 				List<My2> list = Tools.dic;
 				My2 my = new My2();
-				// The strings are blank but not empty, so each one is drawn.
-				my.Age = Tools.AddTextToImg(new string[]
+				using (Font font = new Font("宋体", 12f))
 				{
-					"  ",
-					"  ",
-					"  ",
-					"  ",
-					"  "
-				}, text, new Font("宋体", 12f), Color.Red);
+					// The strings are blank but not empty, so each one is drawn.
+					my.Age = Tools.AddTextToImg(new string[]
+					{
+						"  ",
+						"  ",
+						"  ",
+						"  ",
+						"  "
+					}, text, font, Color.Red);
+				}
 				my.Sex = text;
 				list.Add(my);
 				num++;
@@ -71,8 +76,9 @@ namespace QuaraTia
 		{
 			MemoryStream memoryStream = new MemoryStream();
 			using (Image image = Bitmap.FromFile(fileName))
+			using (Bitmap bitmap = new Bitmap(image.Width, image.Height))
 			{
-				using (Graphics graphics = Graphics.FromImage(image))
+				using (Graphics graphics = Graphics.FromImage(bitmap))
 				{
 					graphics.Clear(Color.White);
 					graphics.DrawImage(image, new Rectangle(0, 0, image.Width, image.Height));
@@ -85,7 +91,7 @@ namespace QuaraTia
 							string s = array[i];
 							if (!string.IsNullOrEmpty(s))
 							{
-								if (num > 5)
+								if (num > 4)
 								{
 									break;
 								}
@@ -96,7 +102,7 @@ namespace QuaraTia
 					}
 				}
 				// The stream's position is left at its end, so readers must rewind it first.
-				image.Save(memoryStream, image.RawFormat);
+				bitmap.Save(memoryStream, image.RawFormat);
 			}
 			return memoryStream;
 		}

@@ -14,6 +14,10 @@ namespace QuaraTia.Tests
 		{
 			using (Bitmap bitmap = new Bitmap(width, height))
 			{
+				using (Graphics graphics = Graphics.FromImage(bitmap))
+				{
+					graphics.Clear(Color.Blue);
+				}
 				bitmap.Save(path, ImageFormat.Png);
 			}
 			return path;
@@ -58,6 +62,7 @@ namespace QuaraTia.Tests
 			using (Bitmap bitmap = new Bitmap(stream))
 			{
 				Assert.Equal(new Size(340, 400), bitmap.Size);
+				Assert.Equal(Color.Blue.ToArgb(), bitmap.GetPixel(5, 395).ToArgb());
 				Assert.True(ToolsTests.HasRed(bitmap, 0, 162, 340, 192));
 				Assert.True(ToolsTests.HasRed(bitmap, 0, 192, 340, 222));
 				Assert.False(ToolsTests.HasRed(bitmap, 0, 222, 340, 400));
