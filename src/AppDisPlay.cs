@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 
 namespace QuaraTia
 {
@@ -16,7 +15,6 @@ namespace QuaraTia
 
 		internal Dictionary<enumDisPlay, string> Res
 		{
-			[CompilerGenerated]
 			get
 			{
 				return this.resDis;

@@ -1,5 +1,4 @@
 using System.IO;
-using System.Runtime.CompilerServices;
 
 namespace QuaraTia
 {
@@ -14,12 +13,10 @@ namespace QuaraTia
 
 		internal MemoryStream Age
 		{
-			[CompilerGenerated]
 			get
 			{
 				return this.age;
 			}
-			[CompilerGenerated]
 			set
 			{
 				this.age = value;
@@ -28,12 +25,10 @@ namespace QuaraTia
 
 		internal string Sex
 		{
-			[CompilerGenerated]
 			get
 			{
 				return this.sex;
 			}
-			[CompilerGenerated]
 			set
 			{
 				this.sex = value;

@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 
 namespace QuaraTia
 {
@@ -32,12 +31,10 @@ namespace QuaraTia
 		/// </summary>
 		internal string edition
 		{
-			[CompilerGenerated]
 			get
 			{
 				return this.editionName;
 			}
-			[CompilerGenerated]
 			set
 			{
 				this.editionName = value;
@@ -46,12 +43,10 @@ namespace QuaraTia
 
 		internal int isOSend
 		{
-			[CompilerGenerated]
 			get
 			{
 				return this.oSendFlag;
 			}
-			[CompilerGenerated]
 			set
 			{
 				this.oSendFlag = value;
@@ -60,12 +55,10 @@ namespace QuaraTia
 
 		internal int buttonY
 		{
-			[CompilerGenerated]
 			get
 			{
 				return this.buttonYValue;
 			}
-			[CompilerGenerated]
 			set
 			{
 				this.buttonYValue = value;
@@ -74,12 +67,10 @@ namespace QuaraTia
 
 		internal int limitY
 		{
-			[CompilerGenerated]
 			get
 			{
 				return this.limitYValue;
 			}
-			[CompilerGenerated]
 			set
 			{
 				this.limitYValue = value;
@@ -88,12 +79,10 @@ namespace QuaraTia
 
 		internal bool isUpXp
 		{
-			[CompilerGenerated]
 			get
 			{
 				return this.upXp;
 			}
-			[CompilerGenerated]
 			set
 			{
 				this.upXp = value;
@@ -102,12 +91,10 @@ namespace QuaraTia
 
 		internal SendMode2 MySendMode1
 		{
-			[CompilerGenerated]
 			get
 			{
 				return this.sendMode1;
 			}
-			[CompilerGenerated]
 			set
 			{
 				this.sendMode1 = value;
@@ -116,12 +103,10 @@ namespace QuaraTia
 
 		internal SendMode2 MySendMode2
 		{
-			[CompilerGenerated]
 			get
 			{
 				return this.sendMode2;
 			}
-			[CompilerGenerated]
 			set
 			{
 				this.sendMode2 = value;
@@ -130,12 +115,10 @@ namespace QuaraTia
 
 		internal SendMode2 MyTwoMode
 		{
-			[CompilerGenerated]
 			get
 			{
 				return this.twoMode;
 			}
-			[CompilerGenerated]
 			set
 			{
 				this.twoMode = value;
@@ -144,12 +127,10 @@ namespace QuaraTia
 
 		internal string OpEduction
 		{
-			[CompilerGenerated]
 			get
 			{
 				return this.opEduction;
 			}
-			[CompilerGenerated]
 			set
 			{
 				this.opEduction = value;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Text;
-using System.Runtime.CompilerServices;
 
 namespace QuaraTia
 {
@@ -22,12 +21,10 @@ namespace QuaraTia
 
 		internal List<string> Name
 		{
-			[CompilerGenerated]
 			get
 			{
 				return this.names;
 			}
-			[CompilerGenerated]
 			set
 			{
 				this.names = value;
@@ -36,12 +33,10 @@ namespace QuaraTia
 
 		internal string Message
 		{
-			[CompilerGenerated]
 			get
 			{
 				return this.message;
 			}
-			[CompilerGenerated]
 			set
 			{
 				this.message = value;
@@ -50,12 +45,10 @@ namespace QuaraTia
 
 		internal string SendTime
 		{
-			[CompilerGenerated]
 			get
 			{
 				return this.sendTime;
 			}
-			[CompilerGenerated]
 			set
 			{
 				this.sendTime = value;
@@ -64,12 +57,10 @@ namespace QuaraTia
 
 		internal int Count
 		{
-			[CompilerGenerated]
 			get
 			{
 				return this.count;
 			}
-			[CompilerGenerated]
 			set
 			{
 				this.count = value;
@@ -78,12 +69,10 @@ namespace QuaraTia
 
 		internal StringBuilder Result
 		{
-			[CompilerGenerated]
 			get
 			{
 				return this.result;
 			}
-			[CompilerGenerated]
 			set
 			{
 				this.result = value;

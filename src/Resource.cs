@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 
 namespace QuaraTia
 {
@@ -10,12 +9,10 @@ namespace QuaraTia
 
 		internal Dictionary<ResType, Dictionary<string, string>> ResourcesDic
 		{
-			[CompilerGenerated]
 			get
 			{
 				return this.resourceDic;
 			}
-			[CompilerGenerated]
 			set
 			{
 				this.resourceDic = value;
