@@ -30,17 +30,14 @@ namespace QuaraTia
 		/// </summary>
 		internal ResType GetResType(enumRes index)
 		{
-			ResType result;
 			foreach (ResType current in this.resourceDic.Keys)
 			{
 				if (current.Index == index)
 				{
-					result = current;
-					return result;
+					return current;
 				}
 			}
-			result = null;
-			return result;
+			return null;
 		}
 
 		/// <summary>
@@ -48,17 +45,14 @@ namespace QuaraTia
 		/// </summary>
 		internal ResType GetResType(string key)
 		{
-			ResType result;
 			foreach (ResType current in this.resourceDic.Keys)
 			{
 				if (current.Index.ToString() == key)
 				{
-					result = current;
-					return result;
+					return current;
 				}
 			}
-			result = null;
-			return result;
+			return null;
 		}
 
 		internal void LoadResource(string key, string value)
@@ -85,10 +79,9 @@ namespace QuaraTia
 		internal List<string> CreateMoreResource(string[] values, enumRes index)
 		{
 			List<string> list = new List<string>();
-			string[] array = values;
-			for (int i = 0; i < array.Length; i++)
+			for (int i = 0; i < values.Length; i++)
 			{
-				string intStr = array[i];
+				string intStr = values[i];
 				// Each value overwrites Count, so only the last value's count survives the loop.
 				this.GetResType(index).changeCount(intStr);
 				list.Add(this.GetResType(index).Rex);

@@ -27,11 +27,11 @@ namespace QuaraTia
 				using (Graphics graphics = Graphics.FromImage(bitmap))
 				{
 					Tools.roundTime();
-					using (Brush brush = new SolidBrush(Color.FromArgb(255, 0, 0)))
+					using (Brush brush = new SolidBrush(Color.Red))
 					{
 						// Text starts at the horizontal centre, using integer division, on the top
 						// edge.
-						graphics.DrawString(input, myfont, brush, (float)(bitmap.Width / 2), 0f);
+						graphics.DrawString(input, myfont, brush, bitmap.Width / 2, 0f);
 					}
 					bitmap.Save(fsName, format);
 				}
@@ -52,7 +52,6 @@ namespace QuaraTia
 			while (num < array.Length && num < 15)
 			{
 				string text = array[num];
-				List<My2> list = Tools.dic;
 				My2 my = new My2();
 				using (Font font = new Font("宋体", 12f))
 				{
@@ -67,7 +66,7 @@ namespace QuaraTia
 					}, text, font, Color.Red);
 				}
 				my.Sex = text;
-				list.Add(my);
+				Tools.dic.Add(my);
 				num++;
 			}
 		}
@@ -85,17 +84,16 @@ namespace QuaraTia
 					using (SolidBrush solidBrush = new SolidBrush(fontcolor))
 					{
 						int num = 0;
-						string[] array = list;
-						for (int i = 0; i < array.Length; i++)
+						for (int i = 0; i < list.Length; i++)
 						{
-							string s = array[i];
+							string s = list[i];
 							if (!string.IsNullOrEmpty(s))
 							{
 								if (num > 4)
 								{
 									break;
 								}
-								graphics.DrawString(s, myfont, solidBrush, (float)(15 + image.Width / 34), (float)(130 + image.Height / 8 - 30 + num % 5 * 30 + (float)(image.Height / 40) + 2f));
+								graphics.DrawString(s, myfont, solidBrush, 15 + image.Width / 34, 130 + image.Height / 8 - 30 + num % 5 * 30 + image.Height / 40 + 2f);
 								num++;
 							}
 						}
