@@ -3,35 +3,35 @@ using System.IO;
 namespace QuaraTia
 {
 	/// <summary>
-	/// One image of the weibo set: Age holds the drawn image and Sex its path.
+	/// One image of the weibo set: ImageStream holds the drawn image and FileName its path.
 	/// </summary>
 	internal class My2
 	{
-		private MemoryStream age;
+		private MemoryStream imageStream;
 
-		private string sex;
+		private string fileName;
 
-		internal MemoryStream Age
+		internal MemoryStream ImageStream
 		{
 			get
 			{
-				return this.age;
+				return this.imageStream;
 			}
 			set
 			{
-				this.age = value;
+				this.imageStream = value;
 			}
 		}
 
-		internal string Sex
+		internal string FileName
 		{
 			get
 			{
-				return this.sex;
+				return this.fileName;
 			}
 			set
 			{
-				this.sex = value;
+				this.fileName = value;
 			}
 		}
 	}

@@ -7,7 +7,7 @@ namespace QuaraTia
 {
 	internal class Tools
 	{
-		private static List<My2> dic;
+		private static List<My2> images;
 
 		private static int index = 0;
 
@@ -44,7 +44,7 @@ namespace QuaraTia
 
 		internal static void sleepTimeStart()
 		{
-			Tools.dic = new List<My2>();
+			Tools.images = new List<My2>();
 			// The relative path resolves against the current directory. Only the first 15 matches,
 			// searched recursively, are used, and a missing folder throws.
 			string[] array = Directory.GetFiles("weibo", "*.png*", SearchOption.AllDirectories);
@@ -56,7 +56,7 @@ namespace QuaraTia
 				using (Font font = new Font("宋体", 12f))
 				{
 					// The strings are blank but not empty, so each one is drawn.
-					my.Age = Tools.AddTextToImg(new string[]
+					my.ImageStream = Tools.AddTextToImg(new string[]
 					{
 						"  ",
 						"  ",
@@ -65,8 +65,8 @@ namespace QuaraTia
 						"  "
 					}, text, font, Color.Red);
 				}
-				my.Sex = text;
-				Tools.dic.Add(my);
+				my.FileName = text;
+				Tools.images.Add(my);
 				num++;
 			}
 		}

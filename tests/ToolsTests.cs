@@ -85,9 +85,9 @@ namespace QuaraTia.Tests
 					ToolsTests.DrawPng(Path.Combine("weibo", i % 2 == 0 ? "sub" : "", i + ".png"), 60, 60);
 				}
 				Tools.sleepTimeStart();
-				List<My2> dic = (List<My2>)typeof(Tools).GetField("dic", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-				Assert.Equal(15, dic.Count);
-				Assert.All(dic, my => Assert.True(File.Exists(my.Sex) && my.Age.Length > 0));
+				List<My2> images = (List<My2>)typeof(Tools).GetField("images", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+				Assert.Equal(15, images.Count);
+				Assert.All(images, my => Assert.True(File.Exists(my.FileName) && my.ImageStream.Length > 0));
 			}
 			finally
 			{
